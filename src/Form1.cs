@@ -653,9 +653,10 @@ namespace MediaZoneEventDisplayConfigUtility
                     e.Cancel = true;
                 }
             }
-            else
+            else if (e.CloseReason != CloseReason.ApplicationExitCall)
             {
-                // Application.Exit also closes the preview window.
+                // Application.Exit also closes the preview window. It raises FormClosing again,
+                // which Mono does not guard against, so it is not called from within itself.
                 Application.Exit();
             }
         }

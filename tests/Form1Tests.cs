@@ -129,7 +129,7 @@ namespace MediaZoneEventDisplayConfigUtility.Tests
         }
 
         [Fact]
-        public void SavedSettingsAreLoadedByTheNextStartAndCountAsUnchanged()
+        public void SavedSettingsAreLoadedByTheNextStartWhichClosesAtOnceWithNoChange()
         {
             Store(new Dictionary<string, object> { { "FontFamily", FontName } });
             Form1 form = Open();
@@ -160,7 +160,10 @@ namespace MediaZoneEventDisplayConfigUtility.Tests
                 Assert.True(Get<RadioButton>(form, "centerRadioButton").Checked);
                 Assert.False(Get<CheckBox>(form, "roomNameCheckBox").Checked);
                 Assert.True(Get<ToolStripMenuItem>(form, "csvToolStripMenuItem").Checked);
-                Assert.True((bool)Call(form, "validateChanges"));
+
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Assert.False(Preview(form).Visible);
             }
             finally
             {
