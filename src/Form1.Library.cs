@@ -44,8 +44,10 @@ namespace MediaZoneEventDisplayConfigUtility
         /// </summary>
         public List<string> EnumerateFonts()
         {
-            InstalledFontCollection installedFonts = new InstalledFontCollection();
-            return installedFonts.Families.Select(x => x.Name).ToList();
+            using (InstalledFontCollection installedFonts = new InstalledFontCollection())
+            {
+                return installedFonts.Families.Select(x => x.Name).ToList();
+            }
         }
 
         /// <summary>

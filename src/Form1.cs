@@ -104,8 +104,10 @@ namespace MediaZoneEventDisplayConfigUtility
         {
             try
             {
-                RegistryKey sourceKey = Registry.LocalMachine.OpenSubKey(@"System\CurrentControlSet\Services\MediaZoneEventDisplayService");
-                SetDefaultValues(sourceKey);
+                using (RegistryKey sourceKey = Registry.LocalMachine.OpenSubKey(@"System\CurrentControlSet\Services\MediaZoneEventDisplayService"))
+                {
+                    SetDefaultValues(sourceKey);
+                }
                 InitializeTooltips();
                 // Discards the instance made by the field initializer.
                 preview = new PreviewBox();
@@ -318,13 +320,13 @@ namespace MediaZoneEventDisplayConfigUtility
         /// Writes every control to the service key, then restarts the service. Writing under HKLM
         /// needs administrative rights. If the key is missing, OpenSubKey returns null and the
         /// first SetValue throws. Values written before a failure stay written. Both failure paths
-        /// report through a message box and still return true, so this method never holds the
-        /// closing form open.
+        /// report through a message box. A failed write returns false, which holds the closing form
+        /// open with the edits; a failed restart still returns true, as the settings are saved.
         /// </summary>
         private Boolean SaveChanges()
         {
 
-            RegistryKey msfEventDisplayServiceKey;
+            RegistryKey msfEventDisplayServiceKey = null;
 
             try
             {
@@ -360,9 +362,13 @@ namespace MediaZoneEventDisplayConfigUtility
             catch (Exception exc)
             {
                 MessageBox.Show("Unable to save all settings, error: " + exc.Message, "Unable to Save!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            finally
+            {
+                msfEventDisplayServiceKey?.Close();
             }
 
-            // The restart is attempted even when the registry write failed.
             ServiceController serviceController = new ServiceController("MediaZoneEventDisplayService");
 
             try

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 using static MediaZoneEventDisplayConfigUtility.Tests.TestHelpers;
 
@@ -143,6 +144,16 @@ namespace MediaZoneEventDisplayConfigUtility.Tests
                 Get<CheckBox>(form, "roomNameCheckBox").Checked = false;
                 Get<ToolStripMenuItem>(form, "csvToolStripMenuItem").PerformClick();
                 Assert.False((bool)Call(form, "validateChanges"));
+
+                // A failed write keeps the form open with the edits.
+                Registry.LocalMachine.DeleteSubKeyTree(ServiceKey);
+                Queue<string> answers = Answer("Yes", "OK");
+                form.Close();
+                Assert.Empty(answers);
+                Assert.False(form.IsDisposed);
+                Assert.Equal(45, Get<NumericUpDown>(form, "intervalUpDown").Value);
+
+                Store(new Dictionary<string, object>());
                 Assert.True((bool)Call(form, "SaveChanges"));
             }
             finally

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -92,6 +93,36 @@ namespace MediaZoneEventDisplayConfigUtility.Tests
         {
             Preview(form).Dispose();
             form.Dispose();
+        }
+
+        /// <summary>
+        /// Clicks these buttons, in turn, on the message boxes that come up while the caller runs.
+        /// </summary>
+        public static Queue<string> Answer(params string[] buttons)
+        {
+            Queue<string> answers = new Queue<string>(buttons);
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
+                {
+                    foreach (Button button in box.Controls.OfType<Button>())
+                    {
+                        if (answers.Count > 0 && button.Text == answers.Peek())
+                        {
+                            answers.Dequeue();
+                            button.PerformClick();
+                            return;
+                        }
+                    }
+                }
+                if (answers.Count == 0)
+                {
+                    timer.Dispose();
+                }
+            };
+            timer.Start();
+            return answers;
         }
 
         public static T Get<T>(Form form, string name)
