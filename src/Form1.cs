@@ -638,8 +638,9 @@ namespace MediaZoneEventDisplayConfigUtility
         }
 
         /// <summary>
-        /// With no changes, exits without asking. Otherwise Yes saves and closes, No closes without
-        /// saving, and Cancel keeps the form open.
+        /// With no changes, exits without asking. Otherwise Yes saves and closes, or keeps the form
+        /// open when the settings could not be written; No closes without saving, and Cancel keeps
+        /// the form open.
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
