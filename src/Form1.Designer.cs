@@ -216,7 +216,7 @@ namespace MediaZoneEventDisplayConfigUtility
             this.meetingsPathButton.TabIndex = 10;
             this.meetingsPathButton.Text = "...";
             this.meetingsPathButton.UseVisualStyleBackColor = true;
-            this.meetingsPathButton.Click += new System.EventHandler(this.button1_Click);
+            this.meetingsPathButton.Click += new System.EventHandler(this.meetingsPathButton_Click);
             // 
             // filenameButton
             // 

@@ -122,7 +122,7 @@ namespace MediaZoneEventDisplayConfigUtility
         /// Setting the text raises TextChanged, which schedules a preview refresh and may switch
         /// between XML and CSV mode.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void meetingsPathButton_Click(object sender, EventArgs e)
         {
             if (openMeetingsDlg.ShowDialog() == DialogResult.OK)
             {
