@@ -354,9 +354,9 @@ namespace MediaZoneEventDisplayConfigUtility
                 msfEventDisplayServiceKey.SetValue("ShowRoomNames", roomNameCheckBox.Checked);
                 // Enums are stored as their member name, for example "GroupName", because SetValue
                 // writes ToString for other types. Enum.Parse at load depends on that.
-                msfEventDisplayServiceKey.SetValue("HeaderOption", (Object)GetHeaderOption());
-                msfEventDisplayServiceKey.SetValue("DisplayOption", (Object)GetDisplayOption());
-                msfEventDisplayServiceKey.SetValue("AlignmentOption", (Object)GetAlignmentOption());
+                msfEventDisplayServiceKey.SetValue("HeaderOption", GetHeaderOption());
+                msfEventDisplayServiceKey.SetValue("DisplayOption", GetDisplayOption());
+                msfEventDisplayServiceKey.SetValue("AlignmentOption", GetAlignmentOption());
 
             }
             catch (Exception exc)
@@ -374,9 +374,6 @@ namespace MediaZoneEventDisplayConfigUtility
             try
             {
 
-                // Count the time
-                int Tick = Environment.TickCount;
-
                 // Wait for max. 5 sec.
                 TimeSpan timeOut = TimeSpan.FromMilliseconds(5000);
 
@@ -388,13 +385,6 @@ namespace MediaZoneEventDisplayConfigUtility
 
                 // Wait for the service to stop or time out
                 serviceController.WaitForStatus(ServiceControllerStatus.Stopped, timeOut);
-
-
-                // Count the time
-                Tick = Environment.TickCount;
-
-                // Wait for max. 5 sec.
-                timeOut = TimeSpan.FromMilliseconds(5000);
 
                 serviceController.Start();
 
