@@ -183,8 +183,7 @@ namespace MediaZoneEventDisplayConfigUtility
             }
             SwitchMode(_displayOption);
 
-            List<string> fonts = new List<string>();
-            fonts = EnumerateFonts();
+            List<string> fonts = EnumerateFonts();
             // Binding selects the first font and raises SelectedIndexChanged; the stored font is
             // selected afterwards. FindIndex returns -1 when that font is not installed, which
             // leaves no font selected.
